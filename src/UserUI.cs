@@ -32,7 +32,7 @@ public class FieldAsName : System.Attribute
 
 public class UserUI
 {
-    Dictionary<int, UserRender> _uu = new Dictionary<int, UserRender>();
+    Dictionary<int, UserRender> _renders = new Dictionary<int, UserRender>();
     public UserUI()
     {
     }
@@ -43,13 +43,13 @@ public class UserUI
     /// </summary>
     public void Set(int iHash, UserRender uu)
     {
-        if (_uu.ContainsKey(iHash))
+        if (_renders.ContainsKey(iHash))
         {
-            _uu[iHash] = uu;
+            _renders[iHash] = uu;
         }
         else
         {
-            _uu.Add(iHash, uu);
+            _renders.Add(iHash, uu);
         }
     }
 
@@ -58,9 +58,9 @@ public class UserUI
     /// </summary>
     public UserRender Get(int iHash)
     {
-        if (_uu.ContainsKey(iHash))
+        if (_renders.ContainsKey(iHash))
         {
-            return _uu[iHash];
+            return _renders[iHash];
         }
         return null;
     }
